@@ -240,7 +240,7 @@ namespace Google2u
                 // Find item.
                 row = this.Rows[(int)(Enum.Parse(typeof(TutorialBasicLesson.rowIds), in_RowString))];
             }
-            catch (ArgumentException e)
+            catch (ArgumentException)
             {
                 Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
             }
@@ -288,7 +288,7 @@ namespace Google2u
                 // Find item.
                 row = this.Rows[(int)(Enum.Parse(typeof(TutorialBasicLesson.rowIds), in_RowString))];
             }
-            catch (ArgumentException e)
+            catch (ArgumentException)
             {
                 Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
             }
