@@ -1,9 +1,5 @@
 using System;
-using Google2u;
 using UnityEngine;
-using System.Text.RegularExpressions;
-using Group = System.Text.RegularExpressions.Group;
-using Match = System.Text.RegularExpressions.Match;
 
 
 namespace I2.Loc
